@@ -30,9 +30,10 @@ namespace Samples.Math.Calculator
                 }
                 case '/':
                 {
-                    // Integer division truncates toward zero, so 7 / 2 gives 3. A zero arg2 throws
+                    // Integer division truncates toward zero, so 7 / 2 gives 3. A zero arg2 returns
+                    // "Division by zero" instead of throwing
                     // DivideByZeroException, and int.MinValue / -1 throws OverflowException.
-                    TempVariable_0 = string.Format("Result: {0:####}", ((arg1 / arg2)));
+                    TempVariable_0 = (arg2 == 0) ? "Division by zero" : string.Format("Result: {0:####}", ((arg1 / arg2)));
 
                     return (TempVariable_0);
                 }

@@ -1,4 +1,3 @@
-using System;
 using Samples.Math.Calculator;
 using Xunit;
 
@@ -9,15 +8,10 @@ public class CalcTests
     [InlineData(2, '-', 5, "Result: -3")]
     [InlineData(4, '*', 3, "Result: 12")]
     [InlineData(7, '/', 2, "Result: 3")]
+    [InlineData(1, '/', 0, "Division by zero")]
     [InlineData(7, '%', 2, "Invalid operator: %")]
     public void GetResultAppliesOperator(int arg1, char op, int arg2, string expected)
     {
         Assert.Equal(expected, new Calc().GetResult(arg1, op, arg2));
-    }
-
-    [Fact]
-    public void DivideByZeroThrows()
-    {
-        Assert.Throws<DivideByZeroException>(() => new Calc().GetResult(1, '/', 0));
     }
 }
