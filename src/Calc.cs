@@ -4,7 +4,7 @@ namespace Samples.Math.Calculator
     {
         public string GetResult(int arg1, char op, int arg2)
         {
-            global::System.String TempVariable_0;
+            global::System.String result;
 
             switch (op)
             {
@@ -12,36 +12,36 @@ namespace Samples.Math.Calculator
                 {
                     // With "####", a zero result prints no digits, giving just "Result: ". Sums
                     // outside the int range wrap unless checked arithmetic is enabled.
-                    TempVariable_0 = string.Format("Result: {0:####}", ((arg1 + arg2)));
+                    result = string.Format("Result: {0:####}", ((arg1 + arg2)));
 
-                    return (TempVariable_0);
+                    return (result);
                 }
                 case '-':
                 {
-                    TempVariable_0 = string.Format("Result: {0:####}", ((arg1 - arg2)));
+                    result = string.Format("Result: {0:####}", ((arg1 - arg2)));
 
-                    return (TempVariable_0);
+                    return (result);
                 }
                 case '*':
                 {
-                    TempVariable_0 = string.Format("Result: {0:####}", ((arg1 * arg2)));
+                    result = string.Format("Result: {0:####}", ((arg1 * arg2)));
 
-                    return (TempVariable_0);
+                    return (result);
                 }
                 case '/':
                 {
                     // Integer division truncates toward zero, so 7 / 2 gives 3. A zero arg2 returns
                     // "Division by zero" instead of throwing
                     // DivideByZeroException, and int.MinValue / -1 throws OverflowException.
-                    TempVariable_0 = (arg2 == 0) ? "Division by zero" : string.Format("Result: {0:####}", ((arg1 / arg2)));
+                    result = (arg2 == 0) ? "Division by zero" : string.Format("Result: {0:####}", ((arg1 / arg2)));
 
-                    return (TempVariable_0);
+                    return (result);
                 }
                 default:
                 {
-                    TempVariable_0 = (("Invalid operator: ") + (op));
+                    result = (("Invalid operator: ") + (op));
 
-                    return (TempVariable_0);
+                    return (result);
                 }
             }
         }
