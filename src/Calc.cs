@@ -4,7 +4,7 @@ namespace Samples.Math.Calculator
     {
         public string GetResult(int arg1, char op, int arg2)
         {
-            global::System.String result;
+            string result;
 
             switch (op)
             {
